@@ -1080,15 +1080,15 @@ namespace GaldaLor.SDK
 
     public class NaRaidGroupInfo
     {
-        private int _dafaultSize;
+        private int _defaultSize;
         private int _maxSize;
         private int _minSize;
         private string _raidtype;
 
         public int DefaultSize
         {
-            get { return _dafaultSize; }
-            set { _dafaultSize = value; }
+            get { return _defaultSize; }
+            set { _defaultSize = value; }
         }
 
         public int MaxSize
@@ -1112,7 +1112,7 @@ namespace GaldaLor.SDK
         public NaRaidGroupInfo()
         {
             _raidtype = null;
-            _dafaultSize = 0;
+            _defaultSize = 0;
             _maxSize = 0;
             _minSize = 0;
         }
@@ -1120,7 +1120,7 @@ namespace GaldaLor.SDK
         public NaRaidGroupInfo(string RaidType, int DefaultSize, int MaxSize, int MinSize)
         {
             _raidtype = RaidType;
-            _dafaultSize = DefaultSize;
+            _defaultSize = DefaultSize;
             _maxSize = MaxSize;
             _minSize = MinSize;
         }
