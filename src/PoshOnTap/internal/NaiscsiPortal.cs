@@ -1,7 +1,7 @@
 namespace GaldaLor.SDK
 {
     /// <summary>
-    /// /// 'iscsi portal show' API returns Iscsi portal attributes 
+    /// 'iscsi portal show' API returns Iscsi portal attributes 
     /// </summary>
     public class NaiscsiPortal
     {
